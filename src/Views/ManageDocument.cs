@@ -168,8 +168,8 @@ namespace RalriRel.Views
                     txtDocumentNumber.Text = dataTable_DocDetails.Rows[0]["SalesNumber"].ToString();
                 }
                 
-                dtpDocumentDate.Text = dataTable_DocDetails.Rows[0]["Date"].ToString();
-                cmbContacts.SelectedValue = dataTable_DocDetails.Rows[0]["ContactId"].ToString();
+                dtpDocumentDate.Value = Convert.ToDateTime(dataTable_DocDetails.Rows[0]["Date"]);
+                cmbContacts.SelectedValue = dataTable_DocDetails.Rows[0]["ContactId"];
                 cmbState.Text = dataTable_DocDetails.Rows[0]["State"].ToString();
                 lblTaxableAmt.Text = dataTable_DocDetails.Rows[0]["TaxableAmount"].ToString();
                 lblTaxIGST.Text = dataTable_DocDetails.Rows[0]["TaxIGST"].ToString();
@@ -200,6 +200,9 @@ namespace RalriRel.Views
                         row["TotalAmount"]
                     });
                 }
+                // Mono raises RowsAdded before the row holds its values, so the totals are summed
+                // again once every line is in.
+                calculations();
 
                 dgvItemsDetail.ReadOnly = true;
             }
@@ -464,6 +467,7 @@ namespace RalriRel.Views
                 TotalAmt = TaxableAmt + IGSTAmt + CGSTAmt + SGSTAmt;
 
                 dgvItemsDetail.Rows.Add(new object[] { cmbItem.SelectedValue, cmbItem.Text,cmbUOM.Text, Amount, Qty, Discount, TaxableAmt, ShopTaxIGST , CGST , SGST, IGSTAmt, CGSTAmt, SGSTAmt, TotalAmt });
+                calculations();
             }
         }
 
@@ -769,7 +773,7 @@ namespace RalriRel.Views
         #region TextboxAndComboerrorCheck
         private void LeaveComp(object sender, EventArgs e)
         {
-            if (sender.GetType() == this.cmbContacts.GetType())
+            if (sender == this.cmbContacts)
             {
                 if (cmbContacts.SelectedIndex.Equals(-1))
                 {
@@ -783,7 +787,7 @@ namespace RalriRel.Views
                     errSelectContact.Clear();
                 }
             }
-            else if (sender.GetType() == this.cmbState.GetType())
+            else if (sender == this.cmbState)
             {
                 if (cmbState.SelectedIndex.Equals(-1))
                 {
@@ -798,7 +802,7 @@ namespace RalriRel.Views
 
             }
 
-            else if (sender.GetType() == this.txtDocumentNumber.GetType())
+            else if (sender == this.txtDocumentNumber)
             {
                 if (txtDocumentNumber.Text.Trim().Equals(""))
                 {
@@ -813,7 +817,7 @@ namespace RalriRel.Views
 
             }
 
-            else if (sender.GetType() == this.cmbItem.GetType())
+            else if (sender == this.cmbItem)
             {
                 if (cmbItem.SelectedIndex.Equals(-1))
                 {
@@ -828,7 +832,7 @@ namespace RalriRel.Views
                 }
             }
 
-            else if (sender.GetType() == this.cmbUOM.GetType())
+            else if (sender == this.cmbUOM)
             {
                 if (cmbUOM.SelectedIndex.Equals(-1))
                 {
@@ -843,7 +847,7 @@ namespace RalriRel.Views
 
             }
 
-            else if (sender.GetType() == this.txtAmt.GetType())
+            else if (sender == this.txtAmt)
             {
                 if (txtAmt.Text.Trim().Equals(""))
                 {
@@ -857,7 +861,7 @@ namespace RalriRel.Views
                 }
 
             }
-            else if (sender.GetType() == this.txtQty.GetType())
+            else if (sender == this.txtQty)
             {
                 if (txtQty.Text.Trim().Equals(""))
                 {
@@ -871,7 +875,7 @@ namespace RalriRel.Views
                 }
 
             }
-            else if (sender.GetType() == this.txtDiscount.GetType())
+            else if (sender == this.txtDiscount)
             {
                 if (txtDiscount.Text.Trim().Equals(""))
                 {
@@ -885,7 +889,7 @@ namespace RalriRel.Views
                 }
 
             }
-            else if (sender.GetType() == this.cmbTax.GetType())
+            else if (sender == this.cmbTax)
             {
                 if (cmbTax.SelectedIndex.Equals(-1))
                 {
