@@ -14,6 +14,8 @@ namespace RalriRel.Forms
         {
             InitializeComponent();
             this.Text = GlobalVar.Instance.AppName;
+            // Mono lays the tool strip's text box out one pixel wide; keep it as wide as designed.
+            tstxtSearch.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             document.setParent(this);
             manageDocument.setParent(this);
         }

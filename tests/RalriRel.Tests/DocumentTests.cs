@@ -90,6 +90,7 @@ namespace RalriRel.Tests
             MainForm main = Ui.SignIn();
             DataGridView grid = Grid(main);
 
+            Assert.Equal(150, main.tstxtSearch.Width);
             main.tstxtSearch.Text = "moh";
             main.tsButtonSearch.PerformClick();
             Assert.Equal("Mohan", grid.Rows.Cast<DataGridViewRow>().Single().Cells["FirstContactName"].Value);
