@@ -72,16 +72,21 @@ namespace RalriRel.Forms
             manageDocument.Navigation("save");
         }
 
+        // Delete and Print act on whichever view is shown.
+        private void NavigateShownView(string args)
+        {
+            if (pnlView.Controls.Contains(manageDocument)) manageDocument.Navigation(args);
+            else document.Navigation(args);
+        }
+
         private void tsDelete_Click(object sender, EventArgs e)
         {
-            if (pnlView.Controls.Contains(manageDocument)) manageDocument.Navigation("delete");
-            else document.Navigation("delete");
+            NavigateShownView("delete");
         }
 
         private void tsPrint_Click(object sender, EventArgs e)
         {
-            if (pnlView.Controls.Contains(manageDocument)) manageDocument.Navigation("print");
-            else document.Navigation("print");
+            NavigateShownView("print");
         }
 
         private void tsButtonSearch_Click(object sender, EventArgs e)
