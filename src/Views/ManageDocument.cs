@@ -372,7 +372,7 @@ namespace RalriRel.Views
                                 _dbHelper.execNonQuery("Delete from DocumentItemsDetail where Id=" + row["Id"]?.ToString());
                             }
                         }
-                        Navigation("Refresh");
+                        _Parent.btnSelected.PerformClick();
                     }
                     else
                         MessageBox.Show("Please select atleast one record to be deleted");

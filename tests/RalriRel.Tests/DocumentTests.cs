@@ -188,6 +188,10 @@ namespace RalriRel.Tests
             grid.Rows[0].Selected = true;
             main.tsEdit.PerformClick();
             Ui.Answering(main.tsDelete.PerformClick, DialogResult.Yes);
+            // Back on the list of that type, which the deleted document has left.
+            Assert.Empty(main.Controls.Find("manageDocument", true));
+            Assert.False(main.tsSave.Enabled);
+            Assert.Equal(0, Grid(main).Rows.Count);
             Assert.Equal(0m, Ui.Number(db, "select count(*) from DocumentDetails"));
             Assert.Equal(0m, Ui.Number(db, "select count(*) from DocumentItemsDetail"));
             Assert.Equal(20m, Stock(db, 2));
