@@ -39,8 +39,7 @@ namespace RalriRel.Database
                 }
 
                 // Opening and closing once here creates the database file if it is missing; a
-                // failure is only written to the console, leaving con null and every later call
-                // throwing.
+                // failure is written to the console and thrown to whoever made this helper.
                 if (con == null)
                 {
                     con = new SQLiteConnection(connectionString);
@@ -53,6 +52,7 @@ namespace RalriRel.Database
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }            
         }
 
@@ -185,15 +185,21 @@ namespace RalriRel.Database
         public DataTable execDataQuery(string query)
         {
             // Unlike execNonQuery, errors here are not caught, so a bad query throws to the caller
-            // and skips ConnectionClose.
+            // once the connection is closed.
             DataTable dt = null;
             ConnectionOpen();
-            using (var mySqLiteDataAdapter = new SQLiteDataAdapter(query, con))
+            try
             {
-                dt = new DataTable();
-                mySqLiteDataAdapter.Fill(dt);
+                using (var mySqLiteDataAdapter = new SQLiteDataAdapter(query, con))
+                {
+                    dt = new DataTable();
+                    mySqLiteDataAdapter.Fill(dt);
+                }
             }
-            ConnectionClose();
+            finally
+            {
+                ConnectionClose();
+            }
             return dt;
         }
 
@@ -213,12 +219,15 @@ namespace RalriRel.Database
                 {
                     retVal = cmd.ExecuteNonQuery();
                 }
-                ConnectionClose();
             }
             catch (Exception e)
             {
                 Console.WriteLine("************************\r\n" + e.Message + "\r\n" +
                                       query + "\r\n" + "***********************");
+            }
+            finally
+            {
+                ConnectionClose();
             }
             return retVal;
         }
@@ -238,11 +247,14 @@ namespace RalriRel.Database
                     insertCmd.Parameters.Add(new SQLiteParameter("@Password", Password));
                     insertCmd.ExecuteNonQuery();
                 }
-                ConnectionClose();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+            }
+            finally
+            {
+                ConnectionClose();
             }
         }
 
@@ -288,9 +300,17 @@ namespace RalriRel.Database
 
                 //Open connection and execute the SQL. 
                 ConnectionOpen();
-                // Exceptions here are not caught, so a failed update leaves the connection open.
-                comSaveLogo.ExecuteNonQuery();
-                ConnectionClose();
+                // Exceptions here are not caught; the command is disposed and the connection
+                // closed before they reach the caller.
+                try
+                {
+                    comSaveLogo.ExecuteNonQuery();
+                }
+                finally
+                {
+                    comSaveLogo.Dispose();
+                    ConnectionClose();
+                }
             }
         }
 
