@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 
 namespace RalriRel.Views
 {
@@ -14,10 +15,12 @@ namespace RalriRel.Views
         private MainForm _Parent;
         private DBHelper _dbHelper;
         private string DocNum = " ";
+        private int RowsPrinted = 0;
         public Document()
         {
             InitializeComponent();
             if (_dbHelper == null) { _dbHelper = new DBHelper(); }            
+            printDocument1.BeginPrint += (s, e) => RowsPrinted = 0;
         }
         public void setParent(MainForm _args)
         {
@@ -84,6 +87,11 @@ namespace RalriRel.Views
 
             else if (args.ToLower().Equals("print"))
             {
+                if (dgvDocument.SelectedRows.Count == 0)
+                {
+                    MessageBox.Show("Please select a record to print");
+                    return;
+                }
                 // Margins are given in hundredths of an inch. With OriginAtMargins set, the page
                 // handler draws relative to the top-left margin, which is why its coordinates can
                 // be negative.
@@ -208,9 +216,9 @@ namespace RalriRel.Views
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
 
-            // A row must be selected before printing, because this line reads the first selected
-            // row and runs outside the try block below. Only that one document is printed, even
-            // when several rows are selected.
+            // Navigation("print") opens the preview only when a row is selected, because this line
+            // reads the first selected row and runs outside the try block below. Only that one
+            // document is printed, even when several rows are selected.
             string Id = dgvDocument.SelectedRows[0].Cells["Id"].Value.ToString();
 
 
@@ -267,7 +275,11 @@ namespace RalriRel.Views
                     using (var ms = new MemoryStream(picinByte, 0, picinByte.Length))
                     {
                         ms.Write(picinByte, 0, picinByte.Length);
-                        image = Image.FromStream(ms, true);
+                        // Copied, because an image read from a stream needs that stream while drawn.
+                        using (Image stored = Image.FromStream(ms, true))
+                        {
+                            image = new Bitmap(stored);
+                        }
                     }
                 }
                 catch (Exception et)
@@ -295,8 +307,8 @@ namespace RalriRel.Views
                 e.Graphics.DrawLine(new Pen(Color.Black, 0.5f), 72, 28, 72, 160);
                 e.Graphics.DrawLine(new Pen(Color.Black, 0.5f), 92, 28, 92, 160);
                 e.Graphics.DrawLine(new Pen(Color.Black, 0.5f), 104, 28, 104, 160);
-                // Item rows start at 36 mm and each row is 9 mm high. The 13th row covers 144 to
-                // 153 mm, which crosses the Total line drawn at 152 mm.
+                // Item rows start at 36 mm and each row is 9 mm high, so twelve rows fit above the
+                // Total line drawn at 152 mm; further rows go on the next page.
                 int DY_size = 36;
                 int SY_size = 9;
 
@@ -305,7 +317,7 @@ namespace RalriRel.Views
 
                 sf.Alignment = StringAlignment.Far;
                 sf.LineAlignment = StringAlignment.Center;
-                foreach (DataRow dr in dta.Rows)
+                foreach (DataRow dr in dta.Rows.Cast<DataRow>().Skip(RowsPrinted).Take(12))
                 {
                     var itemname = dr["ItemName"].ToString();
                     var qty = dr["Qty"].ToString();
@@ -349,11 +361,13 @@ namespace RalriRel.Views
                     e.Graphics.DrawString(taxableAmount + "  ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(104, DY_size, 38, SY_size), sf);
                     DY_size = DY_size + SY_size;
                 }
+                RowsPrinted += 12;
+                e.HasMorePages = RowsPrinted < dta.Rows.Count;
                 sf.Alignment = StringAlignment.Far;
                 sf.LineAlignment = StringAlignment.Center;
                 // The grand total is rounded to a whole number. Math.Round on a decimal rounds
                 // halves to the nearest even number, so 2.5 gives 2 and 3.5 gives 4.
-                e.Graphics.DrawString(" " +int.Parse(Math.Round(decimal.Parse(total)).ToString()).ToString(), new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(104, 152, 38, 9), sf);
+                e.Graphics.DrawString(" " +int.Parse(Math.Round(decimal.Parse("0" + total)).ToString()).ToString(), new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(104, 152, 38, 9), sf);
                 sf.Alignment = StringAlignment.Center;
                 sf.LineAlignment = StringAlignment.Center;
                 e.Graphics.DrawString("Description of Goods ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(-60, 28, 96, 9), sf);

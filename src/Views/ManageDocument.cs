@@ -31,11 +31,13 @@ namespace RalriRel.Views
         string DType="";
         string ddid = "";
         string DocNum = " ";
+        int RowsPrinted = 0;
 
         public ManageDocument()
         {
             InitializeComponent();
             if (_dbHelper == null) { _dbHelper = new DBHelper(); }
+            printDocument1.BeginPrint += (s, e) => RowsPrinted = 0;
 
             txtAmt.KeyPress += number_Validation;
             txtDocumentNumber.KeyPress += number_Validation;
@@ -128,7 +130,7 @@ namespace RalriRel.Views
                 _Parent.tsAdd.Enabled = false;
                 _Parent.tsDelete.Enabled = false;
                 _Parent.tsEdit.Enabled = false;
-                _Parent.tsPrint.Enabled = true;
+                _Parent.tsPrint.Enabled = false;
                 _Parent.tsSave.Enabled = true;
                
 
@@ -618,7 +620,11 @@ namespace RalriRel.Views
                     using (MemoryStream ms = new MemoryStream(Imgs, 0, Imgs.Length))
                     {
                         ms.Write(Imgs, 0, Imgs.Length);
-                        MyImage = Image.FromStream(ms, true);
+                        // Copied, because an image read from a stream needs that stream while drawn.
+                        using (Image stored = Image.FromStream(ms, true))
+                        {
+                            MyImage = new Bitmap(stored);
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -666,7 +672,9 @@ namespace RalriRel.Views
 
                 stringFormat.Alignment = StringAlignment.Far;
                 stringFormat.LineAlignment = StringAlignment.Center;
-                foreach (DataRow row in ItemsData.Rows)
+                // Twelve rows of 9 mm fit between 36 mm and the Total line at 152 mm; further
+                // rows go on the next page.
+                foreach (DataRow row in ItemsData.Rows.Cast<DataRow>().Skip(RowsPrinted).Take(12))
                 {
                     string _itemName = row["ItemName"].ToString();
                     string _qty = row["Qty"].ToString();
@@ -702,6 +710,8 @@ namespace RalriRel.Views
                     e.Graphics.DrawString(_amount + "  ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(104, (int)Heignt, 38, (int)Height), stringFormat);
                     Heignt += Height;
                 }
+                RowsPrinted += 12;
+                e.HasMorePages = RowsPrinted < ItemsData.Rows.Count;
 
                 stringFormat.Alignment = StringAlignment.Far;
                 stringFormat.LineAlignment = StringAlignment.Center;
@@ -728,7 +738,7 @@ namespace RalriRel.Views
 
                 stringFormat.Alignment = StringAlignment.Near;
                 stringFormat.LineAlignment = StringAlignment.Near;
-                e.Graphics.DrawString("Amount in words :  " + NumberToWords((Int32.Parse(Math.Round(decimal.Parse(GrandTotal)).ToString()))), new Font("Segoe UI", 11, FontStyle.Regular), Brushes.Black, new Rectangle(-60, 160, 202, 12),
+                e.Graphics.DrawString("Amount in words :  " + NumberToWords((Int32.Parse(Math.Round(decimal.Parse("0" + GrandTotal)).ToString()))), new Font("Segoe UI", 11, FontStyle.Regular), Brushes.Black, new Rectangle(-60, 160, 202, 12),
                 stringFormat);
                 e.Graphics.DrawString("Our Bank :" +
                     "\r\n Account Number :" +

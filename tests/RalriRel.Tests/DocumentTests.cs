@@ -209,11 +209,15 @@ namespace RalriRel.Tests
             }
             db.SaveImageToTable("ShopInfo", "Logo", logo);
             MainForm main = Ui.SignIn();
-            Fill(main, 1, "9", (1, "1"));
+            // Thirteen lines: one more than fits above the Total line.
+            Fill(main, 1, "9", Enumerable.Repeat((1L, "1"), 13).ToArray());
             Save(main, "Successfully Added!!!");
+            Grid(main).ClearSelection();
+            Assert.Equal(new[] { "Please select a record to print" }, Ui.Answering(main.tsPrint.PerformClick));
             Grid(main).Rows[0].Selected = true;
 
             Bitmap page = null;
+            int pages = 0;
             Action<PrintPreviewDialog> render = preview =>
             {
                 PrintController printer = preview.Document.PrintController;
@@ -222,9 +226,10 @@ namespace RalriRel.Tests
                 preview.Document.Print();
                 preview.Document.PrintController = printer;
                 page = new Bitmap(controller.GetPreviewPageInfo()[0].Image);
+                pages = controller.GetPreviewPageInfo().Length;
             };
             Assert.Empty(Ui.Answering(main.tsPrint.PerformClick, render, DialogResult.OK));
-            Assert.NotNull(page);
+            Assert.Equal(2, pages);
             bool red = false;
             for (int x = 0; x < page.Width && !red; x += 2)
                 for (int y = 0; y < page.Height && !red; y += 2)
@@ -232,7 +237,9 @@ namespace RalriRel.Tests
             Assert.True(red);
 
             main.tsEdit.PerformClick();
-            Assert.Empty(Ui.Answering(main.tsPrint.PerformClick, DialogResult.Cancel));
+            pages = 0;
+            Assert.Empty(Ui.Answering(main.tsPrint.PerformClick, render, DialogResult.Cancel));
+            Assert.Equal(2, pages);
         }
     }
 }
