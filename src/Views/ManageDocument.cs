@@ -432,8 +432,10 @@ namespace RalriRel.Views
                 {
                     DataRow row = _dbHelper.execDataQuery("Select * from Items where Id=" + itemId).Rows[0];
                     cmbUOM.Text = row["UOM"].ToString();
-                    txtAmt.Text = row["PurchaseAmount"].ToString();
-                    cmbTax.Text = row["PurchaseTax"].ToString();
+                    // A purchase line takes the item's purchase rate and tax, a sales line its sales ones.
+                    string side = _Parent.btnSelected.Equals(_Parent.btnPurchase) ? "Purchase" : "Sales";
+                    txtAmt.Text = row[side + "Amount"].ToString();
+                    cmbTax.Text = row[side + "Tax"].ToString();
                 }
             }
             catch (Exception ex)
@@ -447,9 +449,11 @@ namespace RalriRel.Views
         {
             if(cmbItem.SelectedIndex!=-1){
                 decimal Amount = 0, Qty = 0, Discount = 0, TaxableAmt = 0, ShopTaxIGST = 0,CGST=0,SGST=0,CGSTAmt=0,SGSTAmt=0,IGSTAmt=0,TotalAmt=0;
-                Amount = decimal.Parse(txtAmt.Text);
-                Qty = decimal.Parse(txtQty.Text);
-                Discount = decimal.Parse(txtDiscount.Text);
+                if (!decimal.TryParse(txtAmt.Text, out Amount) || !decimal.TryParse(txtQty.Text, out Qty) || !decimal.TryParse(txtDiscount.Text, out Discount) || !decimal.TryParse(cmbTax.Text.Replace("%", ""), out _))
+                {
+                    MessageBox.Show("Please enter valid amount, Qty, discount and tax!!");
+                    return;
+                }
                 TaxableAmt = ((Amount * Qty) - Discount);
                 if (_dbHelper.execDataQuery("select State from ShopInfo where Id=1").Rows[0]["State"].Equals(cmbState.Text))
                 {

@@ -111,6 +111,8 @@ namespace RalriRel.Tests
             MainForm main = Ui.SignIn();
 
             ManageDocument manage = Fill(main, 1, "101", (1, "1"), (2, "2"));
+            Ui.Find<TextBox>(manage, "txtQty").Text = "";
+            Assert.Equal(new[] { "Please enter valid amount, Qty, discount and tax!!" }, Ui.Answering(Ui.Find<Button>(manage, "button1").PerformClick));
             Assert.Equal(new[] { "130.00", "0.00", "6.40", "6.40", "142.80" },
                 new[] { "lblTaxableAmt", "lblTaxIGST", "lblTaxCGST", "lblTaxSGST", "lblGrandTotal" }.Select(l => Label(manage, l)));
             Save(main, "Successfully Added!!!");
