@@ -19,7 +19,7 @@ namespace RalriRel.Database
         public DBHelper()
         {
             createConnection();
-            createTabels();
+            createTables();
         }
 
         #region Create all required table and default entry if not exist
@@ -60,7 +60,7 @@ namespace RalriRel.Database
         /// Creates every table if missing and seeds default rows; runs on each DBHelper
         /// construction, so each statement must stay safe to repeat.
         /// </summary>
-        private void createTabels()
+        private void createTables()
         {
             // Statement failures are printed by execNonQuery and not thrown, so a bad table
             // definition does not stop the remaining tables from being created.
@@ -102,7 +102,7 @@ namespace RalriRel.Database
             if (execDataQuery("Select * from ShopInfo").Rows.Count < 1)
             {
                 execNonQuery("Insert into ShopInfo(Id, ShopName, Country, Address, City, State, PinCode, ContactNumber, Email, Website, GSTIN, PAN, AdditionalDetails, Currency) " +
-                             $"values(1, 'SK RalriRel', 'India', 'ABC Street xyz area', 'Agra', 'Uttar Pradesh', '282001', '9874563210', 'contact@ralrirel', '', '', '', '', 'Rs')");
+                             "values(1, 'SK RalriRel', 'India', 'ABC Street xyz area', 'Agra', 'Uttar Pradesh', '282001', '9874563210', 'contact@ralrirel', '', '', '', '', 'Rs')");
 
             }
 
