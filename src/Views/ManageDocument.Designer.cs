@@ -31,7 +31,7 @@ namespace RalriRel.Views
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ManageDocument));
             this.lblFormTitle = new System.Windows.Forms.Label();
-            this.lblFormDescriptiom = new System.Windows.Forms.Label();
+            this.lblFormDescription = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.cmbContacts = new System.Windows.Forms.ComboBox();
@@ -108,22 +108,22 @@ namespace RalriRel.Views
             this.lblFormTitle.TabIndex = 0;
             this.lblFormTitle.Text = "Add-Purchase Detail";
             // 
-            // lblFormDescriptiom
+            // lblFormDescription
             // 
-            this.lblFormDescriptiom.AutoSize = true;
-            this.lblFormDescriptiom.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFormDescriptiom.Location = new System.Drawing.Point(36, 37);
-            this.lblFormDescriptiom.Name = "lblFormDescriptiom";
-            this.lblFormDescriptiom.Size = new System.Drawing.Size(216, 17);
-            this.lblFormDescriptiom.TabIndex = 0;
-            this.lblFormDescriptiom.Text = "Please fill in the purchase details.";
+            this.lblFormDescription.AutoSize = true;
+            this.lblFormDescription.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormDescription.Location = new System.Drawing.Point(36, 37);
+            this.lblFormDescription.Name = "lblFormDescription";
+            this.lblFormDescription.Size = new System.Drawing.Size(216, 17);
+            this.lblFormDescription.TabIndex = 0;
+            this.lblFormDescription.Text = "Please fill in the purchase details.";
             // 
             // panel2
             // 
             this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.panel2.Controls.Add(this.lblFormDescriptiom);
+            this.panel2.Controls.Add(this.lblFormDescription);
             this.panel2.Controls.Add(this.lblFormTitle);
             this.panel2.ForeColor = System.Drawing.SystemColors.ControlLight;
             this.panel2.Location = new System.Drawing.Point(0, 0);
@@ -149,7 +149,7 @@ namespace RalriRel.Views
             this.cmbContacts.Name = "cmbContacts";
             this.cmbContacts.Size = new System.Drawing.Size(200, 21);
             this.cmbContacts.TabIndex = 9;
-            this.cmbContacts.SelectedIndexChanged += new System.EventHandler(this.cmbVendor_SelectedIndexChanged);
+            this.cmbContacts.SelectedIndexChanged += new System.EventHandler(this.cmbContacts_SelectedIndexChanged);
             this.cmbContacts.Leave += new System.EventHandler(this.LeaveComp);
             // 
             // lblAddress
@@ -715,7 +715,7 @@ namespace RalriRel.Views
         #endregion
 
         private System.Windows.Forms.Label lblFormTitle;
-        private System.Windows.Forms.Label lblFormDescriptiom;
+        private System.Windows.Forms.Label lblFormDescription;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cmbContacts;

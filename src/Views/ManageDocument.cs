@@ -29,7 +29,7 @@ namespace RalriRel.Views
         public string IdSelected = "";
         string ContactType = "Customer";
         string DType="";
-        string ddid = "";
+        string documentDetailsId = "";
         string DocNum = " ";
         int RowsPrinted = 0;
 
@@ -89,13 +89,13 @@ namespace RalriRel.Views
             cmbContacts.ValueMember = "Id";
 
 
-            DataTable ItemData, itemdataOpen;
+            DataTable uomData, itemData;
             try
             {
-                itemdataOpen = _dbHelper.execDataQuery("Select ItemName, Id from Items");
+                itemData = _dbHelper.execDataQuery("Select ItemName, Id from Items");
 
 
-                cmbItem.DataSource = itemdataOpen;
+                cmbItem.DataSource = itemData;
                 cmbItem.DisplayMember = "ItemName";
                 cmbItem.ValueMember = "Id";
             }
@@ -104,8 +104,8 @@ namespace RalriRel.Views
                 Console.WriteLine("************************" + ex.Message + "****************************");
             }
 
-            ItemData = _dbHelper.execDataQuery("Select distinct UOM from Items");
-            cmbUOM.DataSource = ItemData;
+            uomData = _dbHelper.execDataQuery("Select distinct UOM from Items");
+            cmbUOM.DataSource = uomData;
             cmbUOM.DisplayMember = "UOM";
            
 
@@ -115,12 +115,12 @@ namespace RalriRel.Views
                 if (_Parent.btnSelected.Equals(_Parent.btnPurchase))
                 {
                     lblFormTitle.Text = "Add-Purchase Detail";
-                    lblFormDescriptiom.Text = "Please fill in the purchase details.";
+                    lblFormDescription.Text = "Please fill in the purchase details.";
                 }
                 else if (_Parent.btnSelected.Equals(_Parent.btnSales))
                 {
                     lblFormTitle.Text = "Add-Sales Detail";
-                    lblFormDescriptiom.Text = "Please fill in the sales details.";
+                    lblFormDescription.Text = "Please fill in the sales details.";
                 }
                 
 
@@ -254,10 +254,10 @@ namespace RalriRel.Views
                                                + "','" + lblTaxCGST.Text + "','" + lblTaxSGST.Text + "','" + lblGrandTotal.Text
                                                + "','" + SqlText(rtxtNote.Text) + "','" + SqlText(rtxtPrivateNote.Text)+"')") != -1)
                     {
-                        ddid = (_dbHelper.execDataQuery("select last_insert_rowid()").Rows[0][0].ToString());
+                        documentDetailsId = _dbHelper.execDataQuery("select last_insert_rowid()").Rows[0][0].ToString();
                         foreach (DataGridViewRow row in dgvItemsDetail.Rows)
                         {
-                            if ((_dbHelper.execNonQuery("insert into DocumentItemsDetail (DocumentDetailsId  ,ItemId ,Amount ,Qty ,Discount , TaxableAmount,IGST,CGST      ,SGST ,IGSTAmount     ,CGSTAmount ,SGSTAmount,TotalAmount ) values('" + ddid + "','" + row.Cells["ItemId"].Value?.ToString() + "','" + row.Cells["Amount"].Value?.ToString() + "' ,'" + row.Cells["Qty"].Value?.ToString()
+                            if ((_dbHelper.execNonQuery("insert into DocumentItemsDetail (DocumentDetailsId  ,ItemId ,Amount ,Qty ,Discount , TaxableAmount,IGST,CGST      ,SGST ,IGSTAmount     ,CGSTAmount ,SGSTAmount,TotalAmount ) values('" + documentDetailsId + "','" + row.Cells["ItemId"].Value?.ToString() + "','" + row.Cells["Amount"].Value?.ToString() + "' ,'" + row.Cells["Qty"].Value?.ToString()
                                 + "' ,'" + row.Cells["Discount"].Value?.ToString() + "' ,'" + row.Cells["TaxableAmt"].Value?.ToString() + "','" + row.Cells["IGST"].Value?.ToString() + "','" + row.Cells["CGST"].Value?.ToString() + "','" + row.Cells["SGST"].Value?.ToString() + "','" + row.Cells["IGSTAmt"].Value?.ToString() + "' ,'" + row.Cells["CGSTAmt"].Value?.ToString() + "' ,'" + row.Cells["SGSTAmt"].Value?.ToString() + "','" + row.Cells["TotalAmt"].Value?.ToString() + "')") != -1))
                             {
                                 decimal itemOpeningQty = 0;
@@ -361,7 +361,7 @@ namespace RalriRel.Views
                         {
                             decimal itemOpeningQty = 0;
                             itemOpeningQty = decimal.Parse(_dbHelper.execDataQuery("select OpeningQty from Items where Id=" + row["ItemId"]?.ToString()).Rows[0][0].ToString());
-                            if (_Parent.btnSelected.Text.Trim().Trim() == "Purchase")
+                            if (_Parent.btnSelected.Text.Trim() == "Purchase")
                             {
                                 itemOpeningQty -= decimal.Parse(row["Qty"].ToString());
                             }
@@ -396,20 +396,20 @@ namespace RalriRel.Views
             }
         }
 
-        private void cmbVendor_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbContacts_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
                 if (cmbContacts.SelectedIndex != -1)
                 {
-                    var vendorId = cmbContacts.SelectedValue.ToString();
-                    if (vendorId.Equals("System.Data.DataRowView"))
+                    var contactId = cmbContacts.SelectedValue.ToString();
+                    if (contactId.Equals("System.Data.DataRowView"))
                     {
                         lblAddress.Text = "";
                     }
                     else
                     {
-                        DataRow row = _dbHelper.execDataQuery("Select * from Contacts where Id=" + vendorId).Rows[0];
+                        DataRow row = _dbHelper.execDataQuery("Select * from Contacts where Id=" + contactId).Rows[0];
                         cmbState.Text = row["State"].ToString();
                         lblAddress.Text = row["Address"].ToString() + "," + row["City"].ToString() + "," + row["State"].ToString() + "," + row["Country"].ToString() + "-" + row["PinCode"].ToString();
                     }
@@ -448,7 +448,7 @@ namespace RalriRel.Views
         private void btnAdd_Click(object sender, EventArgs e)
         {
             if(cmbItem.SelectedIndex!=-1){
-                decimal Amount = 0, Qty = 0, Discount = 0, TaxableAmt = 0, ShopTaxIGST = 0,CGST=0,SGST=0,CGSTAmt=0,SGSTAmt=0,IGSTAmt=0,TotalAmt=0;
+                decimal Amount = 0, Qty = 0, Discount = 0, TaxableAmt = 0, IGST = 0,CGST=0,SGST=0,CGSTAmt=0,SGSTAmt=0,IGSTAmt=0,TotalAmt=0;
                 if (!decimal.TryParse(txtAmt.Text, out Amount) || !decimal.TryParse(txtQty.Text, out Qty) || !decimal.TryParse(txtDiscount.Text, out Discount) || !decimal.TryParse(cmbTax.Text.Replace("%", ""), out _))
                 {
                     MessageBox.Show("Please enter valid amount, Qty, discount and tax!!");
@@ -457,22 +457,22 @@ namespace RalriRel.Views
                 TaxableAmt = ((Amount * Qty) - Discount);
                 if (_dbHelper.execDataQuery("select State from ShopInfo where Id=1").Rows[0]["State"].Equals(cmbState.Text))
                 {
-                    ShopTaxIGST = 0;
+                    IGST = 0;
                     CGST = decimal.Parse(cmbTax.Text.Replace("%", "")) / 2;
                     SGST = decimal.Parse(cmbTax.Text.Replace("%", "")) / 2;
                 }
                 else
                 {
-                    ShopTaxIGST = decimal.Parse(cmbTax.Text.Replace("%", ""));
+                    IGST = decimal.Parse(cmbTax.Text.Replace("%", ""));
                     CGST = 0;
                     SGST = 0;
                 }
-                IGSTAmt = ((TaxableAmt * ShopTaxIGST) / 100);
+                IGSTAmt = ((TaxableAmt * IGST) / 100);
                 CGSTAmt = ((TaxableAmt * CGST) / 100);
                 SGSTAmt = ((TaxableAmt * SGST) / 100);
                 TotalAmt = TaxableAmt + IGSTAmt + CGSTAmt + SGSTAmt;
 
-                dgvItemsDetail.Rows.Add(new object[] { cmbItem.SelectedValue, cmbItem.Text,cmbUOM.Text, Amount, Qty, Discount, TaxableAmt, ShopTaxIGST , CGST , SGST, IGSTAmt, CGSTAmt, SGSTAmt, TotalAmt });
+                dgvItemsDetail.Rows.Add(new object[] { cmbItem.SelectedValue, cmbItem.Text,cmbUOM.Text, Amount, Qty, Discount, TaxableAmt, IGST , CGST , SGST, IGSTAmt, CGSTAmt, SGSTAmt, TotalAmt });
                 calculations();
             }
         }
@@ -596,11 +596,9 @@ namespace RalriRel.Views
                 DataTable ShopInfo = _dbHelper.execDataQuery("Select * from ShopInfo where Id = 1 ").Copy();
                 DataTable ItemsData = _dbHelper.execDataQuery("Select A.*,B.ItemName ,B.UOM from DocumentItemsDetail as A Left Join Items as B ON A.ItemId = B.Id where DocumentDetailsId = " + IdSelected).Copy();
 
-                string ShopName = " " + ShopInfo.Rows[0]["ShopName"]?.ToString() + "\r\n "+ ShopInfo.Rows[0]["Address"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["City"]?.ToString() + "  " + ShopInfo.Rows[0]["State"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["Country"]?.ToString() + "   " + ShopInfo.Rows[0]["PinCode"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["GSTIN"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["Email"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["ContactNumber"]?.ToString();
-                string buyerName = " " + DocumentData.Rows[0]["ContactName"].ToString() + "\r\n "+ DocumentData.Rows[0]["Address"].ToString() + "\r\n " + DocumentData.Rows[0]["City"].ToString() + " "+ DocumentData.Rows[0]["State"]?.ToString() + "\r\n " + DocumentData.Rows[0]["Country"]?.ToString() + "   " + DocumentData.Rows[0]["PinCode"]?.ToString() + "\r\n " + DocumentData.Rows[0]["GSTIN"]?.ToString() + "\r\n " + DocumentData.Rows[0]["EmailID"]?.ToString() + "\r\n " + DocumentData.Rows[0]["Phone"]?.ToString();
-                string date = (DocumentData.Rows[0]["Date"].ToString()); ;
-                string Note = (DocumentData.Rows[0]["Note"].ToString());
-                string ShopAddress = (DocumentData.Rows[0]["Address"].ToString());
+                string shopDetails = " " + ShopInfo.Rows[0]["ShopName"]?.ToString() + "\r\n "+ ShopInfo.Rows[0]["Address"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["City"]?.ToString() + "  " + ShopInfo.Rows[0]["State"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["Country"]?.ToString() + "   " + ShopInfo.Rows[0]["PinCode"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["GSTIN"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["Email"]?.ToString() + "\r\n " + ShopInfo.Rows[0]["ContactNumber"]?.ToString();
+                string buyerDetails = " " + DocumentData.Rows[0]["ContactName"].ToString() + "\r\n "+ DocumentData.Rows[0]["Address"].ToString() + "\r\n " + DocumentData.Rows[0]["City"].ToString() + " "+ DocumentData.Rows[0]["State"]?.ToString() + "\r\n " + DocumentData.Rows[0]["Country"]?.ToString() + "   " + DocumentData.Rows[0]["PinCode"]?.ToString() + "\r\n " + DocumentData.Rows[0]["GSTIN"]?.ToString() + "\r\n " + DocumentData.Rows[0]["EmailID"]?.ToString() + "\r\n " + DocumentData.Rows[0]["Phone"]?.ToString();
+                string date = DocumentData.Rows[0]["Date"].ToString();
 
                 printDocument1.OriginAtMargins = true;
                 e.Graphics.PageUnit = GraphicsUnit.Millimeter;
@@ -637,8 +635,8 @@ namespace RalriRel.Views
                     MyImage = RalriRel.Properties.Resources.gold_treasure1;
                 }
 
-                Rectangle rectToCropFrom = new Rectangle(-70, -60, 80, 60);//Set Width and Height of image and position
-                e.Graphics.DrawImage(MyImage, rectToCropFrom);
+                Rectangle logoBounds = new Rectangle(-70, -60, 80, 60);//Set Width and Height of image and position
+                e.Graphics.DrawImage(MyImage, logoBounds);
 
 
 
@@ -646,7 +644,7 @@ namespace RalriRel.Views
                 stringFormat.LineAlignment = StringAlignment.Near;
                 e.Graphics.DrawString("Seller's Detail :\r\n",
                     new Font("Segoe UI", 11, FontStyle.Bold), Brushes.Black, new Rectangle(-59, -13, 50, 10), stringFormat);
-                e.Graphics.DrawString(ShopName,
+                e.Graphics.DrawString(shopDetails,
                     new Font("Segoe UI", 10.5f, FontStyle.Regular), Brushes.Black,
                     new Rectangle(-59, -8, 100, 42), stringFormat);
 
@@ -656,7 +654,7 @@ namespace RalriRel.Views
 
                 e.Graphics.DrawString("Buyer's Detail :\r\n",
                     new Font("Segoe UI", 11, FontStyle.Bold), Brushes.Black, new Rectangle(50, -13, 50, 10), stringFormat);
-                e.Graphics.DrawString(buyerName,
+                e.Graphics.DrawString(buyerDetails,
                     new Font("Segoe UI", 10.5f, FontStyle.Regular), Brushes.Black,
                     new Rectangle(50, -8, 100, 42), stringFormat);
                 var drawL = new Pen(Color.Black, 0.5f);
@@ -669,8 +667,7 @@ namespace RalriRel.Views
                 e.Graphics.DrawLine(drawL, 92, 28, 92, 160);
                 e.Graphics.DrawLine(drawL, 104, 28, 104, 160);
 
-                decimal taxableAmt = 0;
-                float Heignt = 36, Height = 9;
+                int rowTop = 36, rowHeight = 9;
                 string GrandTotal = DocumentData.Rows[0]["GrandTotal"].ToString();
 
 
@@ -686,33 +683,33 @@ namespace RalriRel.Views
                     string _per = row["UOM"].ToString();
                     string _amount = row["TaxableAmount"].ToString();
                     decimal _igstAmt=0, _cgstAmt=0, _sgstAmt=0;
-                    if (decimal.TryParse(row["IGST"].ToString(), out taxableAmt))
+                    if (decimal.TryParse(row["IGST"].ToString(), out _))
                     {
                         _igstAmt = decimal.Parse(row["IGST"].ToString());
                     }
-                    if (decimal.TryParse(row["CGST"].ToString(), out taxableAmt))
+                    if (decimal.TryParse(row["CGST"].ToString(), out _))
                     {
                         _cgstAmt = decimal.Parse(row["CGST"].ToString());
                     }
-                    if (decimal.TryParse(row["SGST"].ToString(), out taxableAmt))
+                    if (decimal.TryParse(row["SGST"].ToString(), out _))
                     {
                         _sgstAmt = decimal.Parse(row["SGST"].ToString());
                     }
                     stringFormat.Alignment = StringAlignment.Near;
                     stringFormat.LineAlignment = StringAlignment.Near;
-                    e.Graphics.DrawString("  " + _itemName, new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(-60, (int)Heignt, 96, (int)Height), stringFormat);
+                    e.Graphics.DrawString("  " + _itemName, new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(-60, rowTop, 96, rowHeight), stringFormat);
                     stringFormat.Alignment = StringAlignment.Center;
-                    e.Graphics.DrawString(_qty + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(36, (int)Heignt, 14,(int) Height), stringFormat);
+                    e.Graphics.DrawString(_qty + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(36, rowTop, 14, rowHeight), stringFormat);
                     stringFormat.Alignment = StringAlignment.Far;
-                    e.Graphics.DrawString(_rate + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(50, (int)Heignt, 22, (int)Height), stringFormat);
+                    e.Graphics.DrawString(_rate + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(50, rowTop, 22, rowHeight), stringFormat);
                     stringFormat.Alignment = StringAlignment.Center;
                     e.Graphics.DrawString((_igstAmt + _cgstAmt + _sgstAmt).ToString("00.00") + "   ",
-                        new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(72, (int)Heignt, 20, (int)Height), stringFormat);
+                        new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(72, rowTop, 20, rowHeight), stringFormat);
                     stringFormat.Alignment = StringAlignment.Center;
-                    e.Graphics.DrawString(_per + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(92, (int)Heignt, 12, (int)Height), stringFormat);
+                    e.Graphics.DrawString(_per + "   ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(92, rowTop, 12, rowHeight), stringFormat);
                     stringFormat.Alignment = StringAlignment.Far;
-                    e.Graphics.DrawString(_amount + "  ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(104, (int)Heignt, 38, (int)Height), stringFormat);
-                    Heignt += Height;
+                    e.Graphics.DrawString(_amount + "  ", new Font("Segoe UI", 9f), Brushes.Black, new Rectangle(104, rowTop, 38, rowHeight), stringFormat);
+                    rowTop += rowHeight;
                 }
                 RowsPrinted += 12;
                 e.HasMorePages = RowsPrinted < ItemsData.Rows.Count;
@@ -742,7 +739,7 @@ namespace RalriRel.Views
 
                 stringFormat.Alignment = StringAlignment.Near;
                 stringFormat.LineAlignment = StringAlignment.Near;
-                e.Graphics.DrawString("Amount in words :  " + NumberToWords((Int32.Parse(Math.Round(decimal.Parse("0" + GrandTotal)).ToString()))), new Font("Segoe UI", 11, FontStyle.Regular), Brushes.Black, new Rectangle(-60, 160, 202, 12),
+                e.Graphics.DrawString("Amount in words :  " + NumberToWords(Int32.Parse(Math.Round(decimal.Parse("0" + GrandTotal)).ToString())), new Font("Segoe UI", 11, FontStyle.Regular), Brushes.Black, new Rectangle(-60, 160, 202, 12),
                 stringFormat);
                 e.Graphics.DrawString("Our Bank :" +
                     "\r\n Account Number :" +
@@ -757,7 +754,7 @@ namespace RalriRel.Views
             }
             catch (Exception exe)
             {
-                MessageBox.Show(exe?.ToString()??"");
+                MessageBox.Show(exe.ToString());
             }
         }
 
