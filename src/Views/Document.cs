@@ -44,23 +44,23 @@ namespace RalriRel.Views
                             {
                                 foreach (DataRow dtr in _dbHelper.execDataQuery("select Id,ItemId, Qty from DocumentItemsDetail where DocumentDetailsId=" + dr.Cells[0].Value?.ToString()).Rows)
                                 {
-                                    decimal Qt;
+                                    decimal itemOpeningQty;
                                     DataTable dtQty = _dbHelper.execDataQuery("select OpeningQty from Items where Id=" + dtr["ItemId"].ToString());
                                     // If the item no longer exists in Items, the stock starts from
                                     // 0, and the update below then matches no row.
-                                    Qt = dtQty.Rows.Count > 0 ? decimal.Parse(dtQty.Rows[0][0].ToString()) : 0;
+                                    itemOpeningQty = dtQty.Rows.Count > 0 ? decimal.Parse(dtQty.Rows[0][0].ToString()) : 0;
                                     //Decreasing opening quantity from table Items where ItemId is  same as items Id
                                     if (_Parent.btnSelected.Text.Trim() == "Purchase")
                                     {
-                                        Qt = Qt-  decimal.Parse(dtr["Qty"].ToString());
+                                        itemOpeningQty = itemOpeningQty-  decimal.Parse(dtr["Qty"].ToString());
                                     }
                                     else
                                     {
-                                        Qt = Qt + decimal.Parse(dtr["Qty"].ToString());
+                                        itemOpeningQty = itemOpeningQty + decimal.Parse(dtr["Qty"].ToString());
                                     }
                                     // An item line is removed only after its stock update
                                     // succeeds, so a failed update leaves that line in place.
-                                    if (_dbHelper.execNonQuery("update Items set OpeningQty='"+ Qt .ToString()+ "' where Id="+dtr["ItemId"].ToString()) != -1)
+                                    if (_dbHelper.execNonQuery("update Items set OpeningQty='"+ itemOpeningQty.ToString()+ "' where Id="+dtr["ItemId"].ToString()) != -1)
                                     {
                                         //delete the qty and amount according to documentId and id given in foreign table 
                                         _dbHelper.execNonQuery("Delete from DocumentItemsDetail where Id=" + dtr["Id"].ToString());                                      
@@ -224,24 +224,24 @@ namespace RalriRel.Views
 
             try
             {
-                DataTable dtrb = _dbHelper.execDataQuery("Select A.*, (B.FirstContactName || B.LastContactName) as ContactName , B.GSTIN, B.Address, B.City, B.State, B.Country , B.PinCode, B.EmailID, B.Phone from DocumentDetails as A Left Join Contacts as B ON A.ContactId=B.Id where A.Id = " + Id).Copy();
+                DataTable documentData = _dbHelper.execDataQuery("Select A.*, (B.FirstContactName || B.LastContactName) as ContactName , B.GSTIN, B.Address, B.City, B.State, B.Country , B.PinCode, B.EmailID, B.Phone from DocumentDetails as A Left Join Contacts as B ON A.ContactId=B.Id where A.Id = " + Id).Copy();
                 if(_Parent.btnSelected.Equals(_Parent.btnPurchase))
                 {
                     // If the selected button is neither Purchase nor Sales, DocNum keeps the value
                     // from the previous print.
-                    DocNum = dtrb.Rows[0]["PurchaseNumber"]?.ToString()??"";
+                    DocNum = documentData.Rows[0]["PurchaseNumber"]?.ToString()??"";
                 }
                 else if (_Parent.btnSelected.Equals(_Parent.btnSales))
                 {
-                    DocNum = dtrb.Rows[0]["SalesNumber"].ToString();
+                    DocNum = documentData.Rows[0]["SalesNumber"].ToString();
                 }
-                DataTable dt = _dbHelper.execDataQuery("Select * from ShopInfo where Id = 1 ").Copy();
-                DataTable dta = _dbHelper.execDataQuery("Select A.*,B.ItemName ,B.UOM from DocumentItemsDetail as A Left Join Items as B ON A.ItemId = B.Id where DocumentDetailsId = " + Id).Copy();
+                DataTable shopInfo = _dbHelper.execDataQuery("Select * from ShopInfo where Id = 1 ").Copy();
+                DataTable itemsData = _dbHelper.execDataQuery("Select A.*,B.ItemName ,B.UOM from DocumentItemsDetail as A Left Join Items as B ON A.ItemId = B.Id where DocumentDetailsId = " + Id).Copy();
                 
-                string shopDetails = " "+ dt.Rows[0]["ShopName"].ToString() + "\r\n " + dt.Rows[0]["Address"].ToString() + "\r\n " + dt.Rows[0]["City"].ToString() + "  " + dt.Rows[0]["State"].ToString() + "\r\n " + dt.Rows[0]["Country"].ToString() + "   " + dt.Rows[0]["PinCode"].ToString() + "\r\n " + dt.Rows[0]["GSTIN"].ToString()+ "\r\n " + dt.Rows[0]["Email"].ToString()+ "\r\n " + dt.Rows[0]["ContactNumber"].ToString();
-                string contact = " "+ dtrb.Rows[0]["ContactName"].ToString() + "\r\n " + dtrb.Rows[0]["Address"].ToString() + "\r\n " + dtrb.Rows[0]["City"].ToString() + " " +dtrb.Rows[0]["State"].ToString() + "\r\n " + dtrb.Rows[0]["Country"].ToString() + "   " + dtrb.Rows[0]["PinCode"].ToString() + "\r\n " + dtrb.Rows[0]["GSTIN"].ToString() + "\r\n " + dtrb.Rows[0]["EmailID"].ToString() + "\r\n " + dtrb.Rows[0]["Phone"].ToString();
+                string shopDetails = " "+ shopInfo.Rows[0]["ShopName"].ToString() + "\r\n " + shopInfo.Rows[0]["Address"].ToString() + "\r\n " + shopInfo.Rows[0]["City"].ToString() + "  " + shopInfo.Rows[0]["State"].ToString() + "\r\n " + shopInfo.Rows[0]["Country"].ToString() + "   " + shopInfo.Rows[0]["PinCode"].ToString() + "\r\n " + shopInfo.Rows[0]["GSTIN"].ToString()+ "\r\n " + shopInfo.Rows[0]["Email"].ToString()+ "\r\n " + shopInfo.Rows[0]["ContactNumber"].ToString();
+                string contact = " "+ documentData.Rows[0]["ContactName"].ToString() + "\r\n " + documentData.Rows[0]["Address"].ToString() + "\r\n " + documentData.Rows[0]["City"].ToString() + " " +documentData.Rows[0]["State"].ToString() + "\r\n " + documentData.Rows[0]["Country"].ToString() + "   " + documentData.Rows[0]["PinCode"].ToString() + "\r\n " + documentData.Rows[0]["GSTIN"].ToString() + "\r\n " + documentData.Rows[0]["EmailID"].ToString() + "\r\n " + documentData.Rows[0]["Phone"].ToString();
                 
-                string Date = dtrb.Rows[0]["Date"].ToString();
+                string Date = documentData.Rows[0]["Date"].ToString();
 
                 // The origin is set to the margins here as well as before the preview, so the
                 // layout stays the same when printing.
@@ -271,7 +271,7 @@ namespace RalriRel.Views
                 // array or the image cannot be read, the bundled resource image is drawn instead.
                 try
                 {
-                    byte[] picinByte = (byte[])dt.Rows[0]["Logo"];
+                    byte[] picinByte = (byte[])shopInfo.Rows[0]["Logo"];
                     using (var ms = new MemoryStream(picinByte, 0, picinByte.Length))
                     {
                         ms.Write(picinByte, 0, picinByte.Length);
@@ -309,15 +309,15 @@ namespace RalriRel.Views
                 e.Graphics.DrawLine(new Pen(Color.Black, 0.5f), 104, 28, 104, 160);
                 // Item rows start at 36 mm and each row is 9 mm high, so twelve rows fit above the
                 // Total line drawn at 152 mm; further rows go on the next page.
-                int DY_size = 36;
-                int SY_size = 9;
+                int rowTop = 36;
+                int rowHeight = 9;
 
-                var total = dtrb.Rows[0]["GrandTotal"].ToString();
+                var total = documentData.Rows[0]["GrandTotal"].ToString();
 
 
                 sf.Alignment = StringAlignment.Far;
                 sf.LineAlignment = StringAlignment.Center;
-                foreach (DataRow dr in dta.Rows.Cast<DataRow>().Skip(RowsPrinted).Take(12))
+                foreach (DataRow dr in itemsData.Rows.Cast<DataRow>().Skip(RowsPrinted).Take(12))
                 {
                     var itemname = dr["ItemName"].ToString();
                     var qty = dr["Qty"].ToString();
@@ -346,23 +346,23 @@ namespace RalriRel.Views
                     }
                     sf.Alignment = StringAlignment.Near;
                     sf.LineAlignment = StringAlignment.Near;
-                    e.Graphics.DrawString("  " + itemname, new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(-60, DY_size, 96, SY_size), sf);
+                    e.Graphics.DrawString("  " + itemname, new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(-60, rowTop, 96, rowHeight), sf);
                     sf.Alignment = StringAlignment.Center;
-                    e.Graphics.DrawString(qty + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(36, DY_size, 14, SY_size), sf);
+                    e.Graphics.DrawString(qty + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(36, rowTop, 14, rowHeight), sf);
                     sf.Alignment = StringAlignment.Far;
-                    e.Graphics.DrawString(amount + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(50, DY_size, 22, SY_size), sf);
+                    e.Graphics.DrawString(amount + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(50, rowTop, 22, rowHeight), sf);
                     sf.Alignment = StringAlignment.Center;
                     // The GST column shows the sum of the three tax values with at least two
                     // integer digits. For example, 9 is shown as "09.00".
-                    e.Graphics.DrawString((IGST + CGST + SGST).ToString("00.00") + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(72, DY_size, 20, SY_size), sf);
+                    e.Graphics.DrawString((IGST + CGST + SGST).ToString("00.00") + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(72, rowTop, 20, rowHeight), sf);
                     sf.Alignment = StringAlignment.Center;
-                    e.Graphics.DrawString(uom + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(92, DY_size, 12, SY_size), sf);
+                    e.Graphics.DrawString(uom + "   ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(92, rowTop, 12, rowHeight), sf);
                     sf.Alignment = StringAlignment.Far;
-                    e.Graphics.DrawString(taxableAmount + "  ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(104, DY_size, 38, SY_size), sf);
-                    DY_size = DY_size + SY_size;
+                    e.Graphics.DrawString(taxableAmount + "  ", new Font("Segoe UI", 9, FontStyle.Regular), Brushes.Black, new Rectangle(104, rowTop, 38, rowHeight), sf);
+                    rowTop = rowTop + rowHeight;
                 }
                 RowsPrinted += 12;
-                e.HasMorePages = RowsPrinted < dta.Rows.Count;
+                e.HasMorePages = RowsPrinted < itemsData.Rows.Count;
                 sf.Alignment = StringAlignment.Far;
                 sf.LineAlignment = StringAlignment.Center;
                 // The grand total is rounded to a whole number. Math.Round on a decimal rounds
